@@ -2,7 +2,7 @@ using UnityEngine;
 
 public	class ResetFromCrash : MonoBehaviour {
 	public	GUIText	text;
-	collisionscroll cs= new	collisionscroll();
+	collisionscroll cs;
 	
 	void OnCollisionEnter(Collision theCollision){
 		var	SweetThing = theCollision.gameObject.GetComponent<collisionscroll>();

@@ -5,10 +5,10 @@ public	class ResetFromCrash : MonoBehaviour {
 	collisionscroll cs;
 	
 	void OnCollisionEnter(Collision theCollision){
-		var	SweetThing = theCollision.gameObject.GetComponent<collisionscroll>();
-		if(SweetThing!=null){
-			SweetThing.progress+=1;
-		switch(SweetThing.progress){
+		var	player = theCollision.gameObject.GetComponent<collisionscroll>();
+		if(player!=null){
+			player.progress+=1;
+		switch(player.progress){
 		case 1:
 			text.text="We used to live in a house near the woods";
 			break;

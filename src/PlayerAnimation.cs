@@ -32,7 +32,7 @@ public class PlayerAnimation : MonoBehaviour {
 		}
 
 		if(state==States.IDLE){
-			nostate();
+			idlestate();
 		}else if(state==States.JOG){
 			jogstate();
 		}else if(state==States.HURT){
@@ -49,7 +49,7 @@ public class PlayerAnimation : MonoBehaviour {
 	void hurtstate(){
 		tr.animation.Play("HurtAnim");
 	}
-	void nostate(){
+	void idlestate(){
 		tr.animation.Play("IdleAnim");
 	}
 	void runstate(){
